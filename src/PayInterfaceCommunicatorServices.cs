@@ -1,0 +1,8 @@
+namespace Common.Constants
+{
+    public enum PayInterfaceCommunicatorServices
+    {
+        CheckTxnStatus =0,
+        BenefitSuccess =1
+    }
+}

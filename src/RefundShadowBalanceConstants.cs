@@ -1,0 +1,8 @@
+namespace Common.Constants
+{
+    public enum RefundShadowBalanceConstants
+    {
+        CheckBalanceLimitWithUpdate = 0,
+        TransactionAdvice = 1
+    }
+}

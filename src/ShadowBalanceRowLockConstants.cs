@@ -1,0 +1,8 @@
+namespace Common.Constants
+{
+    public enum ShadowBalanceRowLockConstants
+    {
+        Release = 0,
+        Lock = 1
+    }
+}

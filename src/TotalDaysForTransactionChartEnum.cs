@@ -1,0 +1,7 @@
+namespace Common.Constants
+{
+    public enum TotalDaysForTransactionChartEnum
+    {
+        TotalSale = 1,
+    }
+}

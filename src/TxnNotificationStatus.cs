@@ -1,0 +1,10 @@
+namespace Common.Constants
+{
+    public enum TxnNotificationStatus
+    {
+        NONE,
+        REPORTED,
+        UNREPORTED,
+        REPORTEDWITHEXCEPTION
+    }
+}

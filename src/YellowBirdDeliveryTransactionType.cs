@@ -1,0 +1,11 @@
+namespace Common.Constants
+{
+    public enum YellowBirdDeliveryTransactionType
+    {
+        DeliveryRequest,
+        PriceEstimation,
+        NearestDriverDistance,
+        CurrentRequestStatus,
+        DriverLocationCall
+    }
+}
