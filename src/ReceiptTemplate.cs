@@ -518,7 +518,7 @@ a.badge:focus {
 }
 </style>";
 
-        public static string HTMLTemplateAr = @"<div style=""width:600px; max-height: 600px !;important;direction: rtl;"">
+        public static string HTMLTemplateAr = @"<div style=""width:600px; max-height: 600px !important;direction: rtl;"">
     <div class=""rc-row"">
         <div style=""border-style: solid; border-width: 1px; border-color: lightgray;Width:300px"">
             <div style=""text-align: center;"">
@@ -1088,7 +1088,7 @@ a.badge:focus {
                <td>Amount </td>
                <td>{Amount}</td>
                <td style='display:{IsTahweel}'>Auth Code </td>
-               <td>{AuthCode}</td>
+               <td style='display:{IsTahweel}'>{AuthCode}</td>
             </tr>
             <tr class='border_bottom'>
                <td>RRN </td>
@@ -1103,7 +1103,7 @@ a.badge:focus {
       <div class='note'>
          <h4>{TxnType} TRANSACTION</h4>
          <h5 class='noteContent'>
-            <p> <img src='{TxnStatusImg}.' class='trxStatus' />{TxnStatusEn}<span>{TxnStatusAr}</span></p>
+            <p> <img src='{TxnStatusImg}' class='trxStatus' />{TxnStatusEn}<span>{TxnStatusAr}</span></p>
          </h5>
       </div>
       <div class='support'>
